@@ -120,8 +120,8 @@ public class CameraInfo : IDisposable {
   }
 
   /// <summary>
-  /// The MAC is passed as a raw byte array in both directions, and this wrapper neither interprets
-  /// nor resizes it.
+  /// The MAC is passed as a raw byte array; the getter copies its six native bytes into a new
+  /// array, and this wrapper does not interpret them.
   /// </summary>
   public byte[] mac {
     set {
@@ -129,8 +129,10 @@ public class CameraInfo : IDisposable {
       if (ElroVelCsRtPINVOKE.SWIGPendingException.Pending) throw ElroVelCsRtPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      byte[] ret = ElroVelCsRtPINVOKE.CameraInfo_mac_get(swigCPtr);
+      IntPtr cPtr = ElroVelCsRtPINVOKE.CameraInfo_mac_get(swigCPtr);
       if (ElroVelCsRtPINVOKE.SWIGPendingException.Pending) throw ElroVelCsRtPINVOKE.SWIGPendingException.Retrieve();
+      byte[] ret = new byte[6];
+      Marshal.Copy(cPtr, ret, 0, ret.Length);
       return ret;
     } 
   }

@@ -692,7 +692,7 @@ partial class ElroVelCsRtPINVOKE {
   /// native code may invoke it. Otherwise a call into a collected thunk can crash the process.
   /// </summary>
   [DllImport("ElroVelCsRt", EntryPoint="CSharp_FgApcControl_internalSetApcCallbackFunction")]
-  public static extern void FgApcControl_internalSetApcCallbackFunction(HandleRef jarg1, Fg_ApcFuncDelegate jarg2, fg_apc_data jarg3);
+  public static extern void FgApcControl_internalSetApcCallbackFunction(HandleRef jarg1, Fg_ApcFuncDelegate jarg2, HandleRef jarg3);
 
   [DllImport("ElroVelCsRt", EntryPoint="CSharp_delete_FgApcControl")]
   public static extern void delete_FgApcControl(HandleRef jarg1);
@@ -1495,7 +1495,7 @@ partial class ElroVelCsRtPINVOKE {
   public static extern void CameraInfo_mac_set(HandleRef jarg1, byte[] jarg2);
 
   [DllImport("ElroVelCsRt", EntryPoint="CSharp_CameraInfo_mac_get")]
-  public static extern byte[] CameraInfo_mac_get(HandleRef jarg1);
+  public static extern IntPtr CameraInfo_mac_get(HandleRef jarg1);
 
   /// <summary>
   /// The address is held as a single uint in the native struct. The managed side performs no
@@ -1658,7 +1658,7 @@ partial class ElroVelCsRtPINVOKE {
   public static extern void GbeEventInfoData_GevEvent_data_set(HandleRef jarg1, byte[] jarg2);
 
   [DllImport("ElroVelCsRt", EntryPoint="CSharp_GbeEventInfoData_GevEvent_data_get")]
-  public static extern byte[] GbeEventInfoData_GevEvent_data_get(HandleRef jarg1);
+  public static extern IntPtr GbeEventInfoData_GevEvent_data_get(HandleRef jarg1);
 
   [DllImport("ElroVelCsRt", EntryPoint="CSharp_GbeEventInfoData_GevEvent_blockId64_set")]
   public static extern void GbeEventInfoData_GevEvent_blockId64_set(HandleRef jarg1, ulong jarg2);

@@ -58,7 +58,7 @@ public class FgApcControl : IDisposable {
   }
 
   private void internalSetApcCallbackFunction(ElroVelCallback.Fg_ApcFuncDelegate func, fg_apc_data data) {
-    ElroVelCsRtPINVOKE.FgApcControl_internalSetApcCallbackFunction(swigCPtr, func, data);
+    ElroVelCsRtPINVOKE.FgApcControl_internalSetApcCallbackFunction(swigCPtr, func, fg_apc_data.getCPtr(data));
     if (ElroVelCsRtPINVOKE.SWIGPendingException.Pending) throw ElroVelCsRtPINVOKE.SWIGPendingException.Retrieve();
   }
 }

@@ -147,8 +147,8 @@ public class GbeEventInfoData_GevEvent : IDisposable {
   }
 
   /// <summary>
-  /// data crosses the bridge as a managed byte array in both directions. The getter checks for a
-  /// pending exception before handing the array back.
+  /// data is set from a managed byte array; the getter checks for a pending exception, then copies
+  /// dataLen native bytes into a new array.
   /// </summary>
   public byte[] data {
     set {
@@ -156,8 +156,10 @@ public class GbeEventInfoData_GevEvent : IDisposable {
       if (ElroVelCsRtPINVOKE.SWIGPendingException.Pending) throw ElroVelCsRtPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      byte[] ret = ElroVelCsRtPINVOKE.GbeEventInfoData_GevEvent_data_get(swigCPtr);
+      IntPtr cPtr = ElroVelCsRtPINVOKE.GbeEventInfoData_GevEvent_data_get(swigCPtr);
       if (ElroVelCsRtPINVOKE.SWIGPendingException.Pending) throw ElroVelCsRtPINVOKE.SWIGPendingException.Retrieve();
+      byte[] ret = new byte[dataLen];
+      Marshal.Copy(cPtr, ret, 0, ret.Length);
       return ret;
     } 
   }
