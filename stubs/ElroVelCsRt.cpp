@@ -108,74 +108,57 @@ DELETE_HANDLE(CNodeMapRef)
 
 // --- Lookup tables ---
 
-struct LookupTable {
+// What both tables hold; only the kind of value kept per element differs.
+template <typename V> struct Table {
   unsigned id = 0;
   unsigned nrOfElements = 0;
-  uint8_t number = 0;
   unsigned format = 0;
-  std::vector<uint32_t> data;
+  uint8_t number = 0;
+  std::vector<V> data;
 };
-
-EXPORT void* CSharp_new_LookupTable(unsigned id, uint8_t number, unsigned nrOfElements) {
-  LookupTable* t = new LookupTable();
+template <typename T> static T* newTable(unsigned id, uint8_t number, unsigned nrOfElements) {
+  T* t = new T();
   t->id = id;
   t->number = number;
-  t->nrOfElements = nrOfElements;
-  t->data.resize(nrOfElements);
+  t->data.resize(t->nrOfElements = nrOfElements);
   return t;
 }
-EXPORT void CSharp_delete_LookupTable(LookupTable* s) { delete s; }
-FIELD(LookupTable, id, unsigned)
-FIELD(LookupTable, number, uint8_t)
-EXPORT void CSharp_LookupTable_nrOfElements_set(LookupTable* s, unsigned v) {
-  if (!missing(s)) s->data.resize(s->nrOfElements = v);
+
+// The members and calls the two tables share; setting nrOfElements resizes the data.
+#define TABLE(T) \
+  EXPORT void CSharp_delete_##T(T* s) { delete s; } \
+  FIELD(T, id, unsigned) \
+  FIELD(T, format, unsigned) \
+  FIELD(T, number, uint8_t) \
+  EXPORT void CSharp_##T##_nrOfElements_set(T* s, unsigned v) { if (!missing(s)) s->data.resize(s->nrOfElements = v); } \
+  EXPORT unsigned CSharp_##T##_nrOfElements_get(T* s) { return missing(s) ? 0 : s->nrOfElements; } \
+  EXPORT unsigned CSharp_##T##_getId(T* s) { return missing(s) ? 0 : s->id; } \
+  EXPORT uint8_t CSharp_##T##_getNumber(T* s) { return missing(s) ? 0 : s->number; } \
+  EXPORT unsigned CSharp_##T##_getNumberOfElements(T* s) { return missing(s) ? 0 : s->nrOfElements; } \
+  EXPORT unsigned CSharp_##T##_getFormat(T* s) { return missing(s) ? 0 : s->format; } \
+  EXPORT void CSharp_##T##_setFormat(T* s, unsigned format) { if (!missing(s)) s->format = format; }
+
+struct LookupTable : Table<uint32_t> {};
+TABLE(LookupTable)
+EXPORT void* CSharp_new_LookupTable(unsigned id, uint8_t number, unsigned nrOfElements) {
+  return newTable<LookupTable>(id, number, nrOfElements);
 }
-EXPORT unsigned CSharp_LookupTable_nrOfElements_get(LookupTable* s) { return missing(s) ? 0 : s->nrOfElements; }
 EXPORT void CSharp_LookupTable_setData(LookupTable* s, const uint32_t* lut) {
   if (!missing(s) && !missing(lut, "lut")) memcpy(s->data.data(), lut, s->data.size() * sizeof(uint32_t));
 }
 EXPORT uint32_t* CSharp_LookupTable_getData(LookupTable* s) { return missing(s) ? nullptr : s->data.data(); }
-EXPORT unsigned CSharp_LookupTable_getId(LookupTable* s) { return missing(s) ? 0 : s->id; }
-EXPORT uint8_t CSharp_LookupTable_getNumber(LookupTable* s) { return missing(s) ? 0 : s->number; }
-EXPORT unsigned CSharp_LookupTable_getNumberOfElements(LookupTable* s) { return missing(s) ? 0 : s->nrOfElements; }
-EXPORT unsigned CSharp_LookupTable_getFormat(LookupTable* s) { return missing(s) ? 0 : s->format; }
-EXPORT void CSharp_LookupTable_setFormat(LookupTable* s, unsigned format) { if (!missing(s)) s->format = format; }
 
 // Takes doubles and keeps them as the floats it hands back.
-struct KneeLookupTable {
-  unsigned id = 0;
-  unsigned nrOfElements = 0;
-  unsigned format = 0;
-  uint8_t number = 0;
-  std::vector<float> data;
-};
-
+struct KneeLookupTable : Table<float> {};
+TABLE(KneeLookupTable)
 EXPORT void* CSharp_new_KneeLookupTable(unsigned id, unsigned nrOfElements, uint8_t number) {
-  KneeLookupTable* t = new KneeLookupTable();
-  t->id = id;
-  t->nrOfElements = nrOfElements;
-  t->number = number;
-  t->data.resize(nrOfElements);
-  return t;
+  return newTable<KneeLookupTable>(id, number, nrOfElements);
 }
-EXPORT void CSharp_delete_KneeLookupTable(KneeLookupTable* s) { delete s; }
-FIELD(KneeLookupTable, id, unsigned)
-FIELD(KneeLookupTable, format, unsigned)
-FIELD(KneeLookupTable, number, uint8_t)
-EXPORT void CSharp_KneeLookupTable_nrOfElements_set(KneeLookupTable* s, unsigned v) {
-  if (!missing(s)) s->data.resize(s->nrOfElements = v);
-}
-EXPORT unsigned CSharp_KneeLookupTable_nrOfElements_get(KneeLookupTable* s) { return missing(s) ? 0 : s->nrOfElements; }
 EXPORT void CSharp_KneeLookupTable_setData(KneeLookupTable* s, const double* lut) {
   if (missing(s) || missing(lut, "lut")) return;
   for (size_t i = 0; i < s->data.size(); i++) s->data[i] = (float)lut[i];
 }
 EXPORT float* CSharp_KneeLookupTable_getData(KneeLookupTable* s) { return missing(s) ? nullptr : s->data.data(); }
-EXPORT unsigned CSharp_KneeLookupTable_getId(KneeLookupTable* s) { return missing(s) ? 0 : s->id; }
-EXPORT uint8_t CSharp_KneeLookupTable_getNumber(KneeLookupTable* s) { return missing(s) ? 0 : s->number; }
-EXPORT unsigned CSharp_KneeLookupTable_getNumberOfElements(KneeLookupTable* s) { return missing(s) ? 0 : s->nrOfElements; }
-EXPORT unsigned CSharp_KneeLookupTable_getFormat(KneeLookupTable* s) { return missing(s) ? 0 : s->format; }
-EXPORT void CSharp_KneeLookupTable_setFormat(KneeLookupTable* s, unsigned format) { if (!missing(s)) s->format = format; }
 
 // --- Line shading ---
 
