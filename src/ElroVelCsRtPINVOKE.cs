@@ -1437,7 +1437,7 @@ partial class ElroVelCsRtPINVOKE {
   public static extern int Gbe_getFloatValueLimits(HandleRef jarg1, string jarg2, ref double jarg3, ref double jarg4);
 
   [DllImport("ElroVelCsRt", EntryPoint="CSharp_Gbe_getGenICamXML")]
-  public static extern int Gbe_getGenICamXML(HandleRef jarg1, string jarg2, ref uint jarg3);
+  public static extern int Gbe_getGenICamXML(HandleRef jarg1, System.Text.StringBuilder jarg2, ref uint jarg3);
 
   /// <summary>
   /// The board and camera event registrations pass a delegate wrapper and a context object. The
@@ -2042,7 +2042,7 @@ partial class ElroVelCsRtPINVOKE {
   public static extern int ElrovelAuxPortGetPropertyWithByteArray(HandleRef jarg1, string jarg2, [In, MarshalAs(UnmanagedType.LPArray)] byte[] jarg3, uint jarg4);
 
   [DllImport("ElroVelCsRt", EntryPoint="CSharp_ElrovelAuxPortGetPropertyWithString")]
-  public static extern int ElrovelAuxPortGetPropertyWithString(HandleRef jarg1, string jarg2, string jarg3, uint jarg4);
+  public static extern int ElrovelAuxPortGetPropertyWithString(HandleRef jarg1, string jarg2, System.Text.StringBuilder jarg3, uint jarg4);
 
   [DllImport("ElroVelCsRt", EntryPoint="CSharp_ElrovelAuxPortSetPropertyWithInt")]
   public static extern int ElrovelAuxPortSetPropertyWithInt(HandleRef jarg1, string jarg2, int jarg3);
@@ -2257,7 +2257,7 @@ partial class ElroVelCsRtPINVOKE {
   public static extern int Sgc_isCommandDone(HandleRef jarg1, string jarg2, out uint jarg3);
 
   [DllImport("ElroVelCsRt", EntryPoint="CSharp_Sgc_getGenICamXML")]
-  public static extern int Sgc_getGenICamXML(HandleRef jarg1, string jarg2, ref uint jarg3);
+  public static extern int Sgc_getGenICamXML(HandleRef jarg1, System.Text.StringBuilder jarg2, ref uint jarg3);
 
   [DllImport("ElroVelCsRt", EntryPoint="CSharp_Sgc_registerReadFromCamera")]
   public static extern int Sgc_registerReadFromCamera(HandleRef jarg1, out uint jarg2, ulong jarg3);
@@ -2535,7 +2535,7 @@ partial class ElroVelCsRtPINVOKE {
   public static extern int Sgc_registerWriteToCamera(HandleRef jarg1, uint jarg2, ulong jarg3);
 
   [DllImport("ElroVelCsRt", EntryPoint="CSharp_Sgc_stringReadFromCamera")]
-  public static extern int Sgc_stringReadFromCamera(HandleRef jarg1, string jarg2, ulong jarg3, uint jarg4);
+  public static extern int Sgc_stringReadFromCamera(HandleRef jarg1, System.Text.StringBuilder jarg2, ulong jarg3, uint jarg4);
 
   [DllImport("ElroVelCsRt", EntryPoint="CSharp_Sgc_LinkConnect")]
   public static extern int Sgc_LinkConnect(HandleRef jarg1, HandleRef jarg2);
@@ -2805,7 +2805,7 @@ partial class ElroVelCsRtPINVOKE {
   public static extern int IoWriteRawW(string jarg1, [In, Out, MarshalAs(UnmanagedType.LPArray)] byte[] jarg2, int jarg3, int jarg4, int jarg5);
 
   [DllImport("ElroVelCsRt", EntryPoint="CSharp_IoFreeRaw")]
-  public static extern int IoFreeRaw([In, Out, MarshalAs(UnmanagedType.LPArray)] byte[] jarg1);
+  public static extern int IoFreeRaw(IntPtr jarg1);
 
   [DllImport("ElroVelCsRt", EntryPoint="CSharp_IoWriteSeqPicture")]
   public static extern int IoWriteSeqPicture(HandleRef jarg1, int jarg2, [In, Out, MarshalAs(UnmanagedType.LPArray)] byte[] jarg3);
@@ -2845,7 +2845,7 @@ partial class ElroVelCsRtPINVOKE {
   public static extern int IoWriteTiffExW(string jarg1, [In, Out, MarshalAs(UnmanagedType.LPArray)] byte[] jarg2, int jarg3, int jarg4, int jarg5, int jarg6, int jarg7);
 
   [DllImport("ElroVelCsRt", EntryPoint="CSharp_IoFreeTiff")]
-  public static extern int IoFreeTiff([In, Out, MarshalAs(UnmanagedType.LPArray)] byte[] jarg1);
+  public static extern int IoFreeTiff(IntPtr jarg1);
 
   [DllImport("ElroVelCsRt", EntryPoint="CSharp_IoWriteTiffCompression")]
   public static extern int IoWriteTiffCompression(string jarg1, [In, Out, MarshalAs(UnmanagedType.LPArray)] byte[] jarg2, int jarg3, int jarg4, int jarg5, int jarg6, int jarg7);

@@ -115,6 +115,7 @@ public class fg_event_info : IDisposable {
   public uint[] getNotifyArray(ulong mask) {
     IntPtr ret = ElroVelCsRtPINVOKE.fg_event_info_getNotifyArray(swigCPtr, mask);
     if (ElroVelCsRtPINVOKE.SWIGPendingException.Pending) throw ElroVelCsRtPINVOKE.SWIGPendingException.Retrieve();
+    if (ret == IntPtr.Zero) return null;
     // Counts set bits by testing bit 0 and shifting right until mask is zero: mask 11 (binary
     // 1011) has bits 0, 1 and 3 set, so size is 3; mask 0 gives size 0 and an empty array. Only
     // the local copy of mask is shifted, not the caller's value.
@@ -146,6 +147,7 @@ public class fg_event_info : IDisposable {
   public ulong[] getTimestampArray(ulong mask) {
     IntPtr ret = ElroVelCsRtPINVOKE.fg_event_info_getTimestampArray(swigCPtr, mask);
     if (ElroVelCsRtPINVOKE.SWIGPendingException.Pending) throw ElroVelCsRtPINVOKE.SWIGPendingException.Retrieve();
+    if (ret == IntPtr.Zero) return null;
     // mask is 64 bits wide, so size ranges from 0 to 64; for example, 0xFF yields 8 timestamps.
     uint size = 0;
     for ( int i = 0; ((mask) != 0); i++ ) {
@@ -182,6 +184,7 @@ public class fg_event_info : IDisposable {
   public ushort[] getData() {
     IntPtr ret = ElroVelCsRtPINVOKE.fg_event_info_getData(swigCPtr);
     if (ElroVelCsRtPINVOKE.SWIGPendingException.Pending) throw ElroVelCsRtPINVOKE.SWIGPendingException.Retrieve();
+    if (ret == IntPtr.Zero) return null;
     // Counted in 16-bit elements: a length of 4 copies 4 ushort values, or 8 bytes.
     uint size = getDataLength();
     ushort[] arrayRet = (ret == IntPtr.Zero) ? null : new ushort[size];

@@ -131,6 +131,7 @@ public class KneeLookupTable : IDisposable {
   public float[] getData() {
     IntPtr ptrRet = ElroVelCsRtPINVOKE.KneeLookupTable_getData(swigCPtr);
     if (ElroVelCsRtPINVOKE.SWIGPendingException.Pending) throw ElroVelCsRtPINVOKE.SWIGPendingException.Retrieve();
+    if (ptrRet == IntPtr.Zero) return null;
 	uint size_lut = getNumberOfElements();
     float[] lut = ptrRet == IntPtr.Zero ? null : new float[size_lut];
 	Marshal.Copy(ptrRet, lut, 0, (int)size_lut);

@@ -64,6 +64,7 @@ public class LineShadingParameter : IDisposable {
   public uint[] getShadingData() {
     IntPtr ptrRet = ElroVelCsRtPINVOKE.LineShadingParameter_getShadingData__SWIG_1(swigCPtr);
     if (ElroVelCsRtPINVOKE.SWIGPendingException.Pending) throw ElroVelCsRtPINVOKE.SWIGPendingException.Retrieve();
+    if (ptrRet == IntPtr.Zero) return null;
 	uint size_v = (uint)getNoOfPixelsInit();
     uint[] v = ptrRet == IntPtr.Zero ? null : new uint[size_v];
 	int[] v_tmp = ptrRet == IntPtr.Zero ? null : new int[size_v];

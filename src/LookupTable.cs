@@ -106,6 +106,7 @@ public class LookupTable : IDisposable {
   public uint[] getData() {
     IntPtr ptrRet = ElroVelCsRtPINVOKE.LookupTable_getData(swigCPtr);
     if (ElroVelCsRtPINVOKE.SWIGPendingException.Pending) throw ElroVelCsRtPINVOKE.SWIGPendingException.Retrieve();
+    if (ptrRet == IntPtr.Zero) return null;
 	uint size_lut = getNumberOfElements();
     uint[] lut = ptrRet == IntPtr.Zero ? null : new uint[size_lut];
 	int[] lut_tmp = ptrRet == IntPtr.Zero ? null : new int[size_lut];

@@ -17,6 +17,7 @@ public class WrapperTests {
       Assert.Equal(3u, lut.getNumberOfElements());
       Assert.Equal(4u, lut.getFormat());
     }
+    using (var empty = new LookupTable(8, 0, 0)) Assert.Null(empty.getData());
   }
 
   [Fact]
@@ -27,6 +28,7 @@ public class WrapperTests {
       Assert.Equal(new float[] { 0.1f, 0.5f, 1.0f }, knee.getData());
       Assert.Equal(2u, knee.getFormat());
     }
+    using (var empty = new KneeLookupTable(4, 0, 0)) Assert.Null(empty.getData());
   }
 
   [Fact]
@@ -38,6 +40,7 @@ public class WrapperTests {
       Assert.Equal(new uint[] { 1, 20, 3, uint.MaxValue }, shading.getShadingData());
       Assert.Equal(4, shading.getNoOfPixelsInit());
     }
+    using (var empty = new LineShadingParameter(0)) Assert.Null(empty.getShadingData());
   }
 
   [Fact]
