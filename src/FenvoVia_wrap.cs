@@ -128,8 +128,8 @@ public class fg_event_info : IDisposable {
     }
     // Marshal.Copy has no unsigned overloads, so the values are copied into a signed int array
     // first and converted afterwards.
-    uint[] arrayRet = (ret == IntPtr.Zero) ? null : new uint[size];
-    int[] arrayRet2 = (ret == IntPtr.Zero) ? null : new int[size];
+    uint[] arrayRet = new uint[size];
+    int[] arrayRet2 = new int[size];
     // Copies exactly size 32-bit values from the native pointer, so the native buffer must hold at
     // least that many.
     Marshal.Copy(ret, arrayRet2, 0, (int)size);
@@ -156,8 +156,8 @@ public class fg_event_info : IDisposable {
       }
       (mask) >>= 1;
     }
-    ulong[] arrayRet = (ret == IntPtr.Zero) ? null : new ulong[size];
-    long[] arrayRet2 = (ret == IntPtr.Zero) ? null : new long[size];
+    ulong[] arrayRet = new ulong[size];
+    long[] arrayRet2 = new long[size];
     // Copies size 64-bit values through the signed long overload, because Marshal.Copy has no
     // ulong overload.
     Marshal.Copy(ret, arrayRet2, 0, (int)size);
@@ -187,9 +187,9 @@ public class fg_event_info : IDisposable {
     if (ret == IntPtr.Zero) return null;
     // Counted in 16-bit elements: a length of 4 copies 4 ushort values, or 8 bytes.
     uint size = getDataLength();
-    ushort[] arrayRet = (ret == IntPtr.Zero) ? null : new ushort[size];
+    ushort[] arrayRet = new ushort[size];
     // Copied through short because Marshal.Copy has no ushort overload.
-    short[] arrayRet2 = (ret == IntPtr.Zero) ? null : new short[size];
+    short[] arrayRet2 = new short[size];
     Marshal.Copy(ret, arrayRet2, 0, (int)size);
     for ( int i = 0; i < size; i++ ) {
       // The unchecked cast keeps the bits, so short -1 becomes 65535.

@@ -133,7 +133,7 @@ public class KneeLookupTable : IDisposable {
     if (ElroVelCsRtPINVOKE.SWIGPendingException.Pending) throw ElroVelCsRtPINVOKE.SWIGPendingException.Retrieve();
     if (ptrRet == IntPtr.Zero) return null;
 	uint size_lut = getNumberOfElements();
-    float[] lut = ptrRet == IntPtr.Zero ? null : new float[size_lut];
+    float[] lut = new float[size_lut];
 	Marshal.Copy(ptrRet, lut, 0, (int)size_lut);
     return lut;
   }

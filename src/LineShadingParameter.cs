@@ -66,8 +66,8 @@ public class LineShadingParameter : IDisposable {
     if (ElroVelCsRtPINVOKE.SWIGPendingException.Pending) throw ElroVelCsRtPINVOKE.SWIGPendingException.Retrieve();
     if (ptrRet == IntPtr.Zero) return null;
 	uint size_v = (uint)getNoOfPixelsInit();
-    uint[] v = ptrRet == IntPtr.Zero ? null : new uint[size_v];
-	int[] v_tmp = ptrRet == IntPtr.Zero ? null : new int[size_v];
+    uint[] v = new uint[size_v];
+	int[] v_tmp = new int[size_v];
 	Marshal.Copy(ptrRet, v_tmp, 0, (int)size_v);
 	for( int i = 0; i < size_v; i++ ) {
 		v[i] = (uint)v_tmp[i];

@@ -108,8 +108,8 @@ public class LookupTable : IDisposable {
     if (ElroVelCsRtPINVOKE.SWIGPendingException.Pending) throw ElroVelCsRtPINVOKE.SWIGPendingException.Retrieve();
     if (ptrRet == IntPtr.Zero) return null;
 	uint size_lut = getNumberOfElements();
-    uint[] lut = ptrRet == IntPtr.Zero ? null : new uint[size_lut];
-	int[] lut_tmp = ptrRet == IntPtr.Zero ? null : new int[size_lut];
+    uint[] lut = new uint[size_lut];
+	int[] lut_tmp = new int[size_lut];
 	Marshal.Copy(ptrRet, lut_tmp, 0, (int)size_lut);
 	for( int i = 0; i < size_lut; i++ ) {
 		lut[i] = (uint)lut_tmp[i];
